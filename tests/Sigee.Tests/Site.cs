@@ -29,8 +29,6 @@ namespace Sigee.Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             });
-            processo.OutputDataReceived += (_, _) => { };
-            processo.ErrorDataReceived += (_, _) => { };
             processo.BeginOutputReadLine();
             processo.BeginErrorReadLine();
 
