@@ -117,7 +117,7 @@ namespace Sigee
         {
             decimal km;
             decimal? preco = PrecoKilometragem();
-            if (!decimal.TryParse(txtKilometragem.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out km) || !preco.HasValue)
+            if (!LerNumero(txtKilometragem.Text, out km) || !preco.HasValue)
             {
                 MostrarAviso("Informe a Kilometragem em números.");
                 return;
@@ -143,7 +143,7 @@ namespace Sigee
                 MostrarAviso("Selecione um arquivo para anexar.");
                 return;
             }
-            string pasta = Server.MapPath("~/Anexos/" + hfCodReembolso.Value);
+            string pasta = Server.MapPath(PastaAnexos());
             Directory.CreateDirectory(pasta);
             fuArquivo.SaveAs(Path.Combine(pasta, Path.GetFileName(fuArquivo.FileName.Replace('\\', '/'))));
             ListarAnexos();
@@ -153,14 +153,14 @@ namespace Sigee
         // Lists the expense's files, each as a link to the file showing it as an image.
         private void ListarAnexos()
         {
-            string pasta = Server.MapPath("~/Anexos/" + hfCodReembolso.Value);
+            string pasta = Server.MapPath(PastaAnexos());
             StringBuilder html = new StringBuilder();
             if (Directory.Exists(pasta))
             {
                 foreach (string arquivo in Directory.GetFiles(pasta))
                 {
                     string nome = Path.GetFileName(arquivo);
-                    string url = HttpUtility.HtmlAttributeEncode(ResolveUrl("~/Anexos/" + hfCodReembolso.Value + "/" + Uri.EscapeDataString(nome)));
+                    string url = HttpUtility.HtmlAttributeEncode(ResolveUrl(PastaAnexos() + "/" + Uri.EscapeDataString(nome)));
                     html.AppendFormat("<a href=\"{0}\" target=\"_blank\" title=\"{1}\"><img src=\"{0}\" alt=\"{1}\" height=\"100\" /></a> ",
                         url, HttpUtility.HtmlAttributeEncode(nome));
                 }
@@ -188,12 +188,12 @@ namespace Sigee
                 MostrarAviso("Selecione a Despesa.");
                 return;
             }
-            if (!decimal.TryParse(txtValorDespesa.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out valor) || valor <= 0)
+            if (!LerNumero(txtValorDespesa.Text, out valor) || valor <= 0)
             {
                 MostrarAviso("Informe um Valor R$ maior que zero.");
                 return;
             }
-            if (!DateTime.TryParseExact(txtDataCadastro.Text, FormatoData, CultureInfo.CurrentCulture, DateTimeStyles.None, out dataCadastro))
+            if (!LerData(txtDataCadastro.Text, out dataCadastro))
             {
                 MostrarAviso("Informe a Data de Lançamento no formato dd/mm/aaaa.");
                 return;
@@ -205,10 +205,10 @@ namespace Sigee
             {
                 "@CodFunc", int.TryParse(hfCodFunc.Value, out codFunc) ? (object)codFunc : null,
                 "@CodDespesa", int.Parse(ddlDespesa.SelectedValue),
-                "@Kilometragem", pnlKilometragem.Visible && decimal.TryParse(txtKilometragem.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out km) ? (object)km : null,
+                "@Kilometragem", pnlKilometragem.Visible && LerNumero(txtKilometragem.Text, out km) ? (object)km : null,
                 "@ValorDespesa", valor,
                 "@Pago", pago ? 1 : 0,
-                "@DataPago", pago && DateTime.TryParseExact(lblDataPago.Text, FormatoData, CultureInfo.CurrentCulture, DateTimeStyles.None, out dataPago) ? (object)dataPago : null,
+                "@DataPago", pago && LerData(lblDataPago.Text, out dataPago) ? (object)dataPago : null,
                 "@Autorizado", int.Parse(ddlDespesaAtivo.SelectedValue),
                 "@DataCadastro", dataCadastro,
                 "@ObservacaoDespesa", txtObservacaoDespesa.Text,
@@ -227,6 +227,23 @@ namespace Sigee
             hfCodReembolso.Value = Convert.ToString(gravado["CodReembolso"]);
             txtLogs.Text = Convert.ToString(gravado["Logs"]);
             MostrarAviso("Despesa " + hfCodReembolso.Value + (incluir ? " incluída com sucesso." : " alterada com sucesso."));
+        }
+
+        // The expense's own folder of attachments.
+        private string PastaAnexos()
+        {
+            return "~/Anexos/" + hfCodReembolso.Value;
+        }
+
+        // A number or a date as the form shows them (pt-BR).
+        private static bool LerNumero(string texto, out decimal numero)
+        {
+            return decimal.TryParse(texto, NumberStyles.Number, CultureInfo.CurrentCulture, out numero);
+        }
+
+        private static bool LerData(string texto, out DateTime data)
+        {
+            return DateTime.TryParseExact(texto, FormatoData, CultureInfo.CurrentCulture, DateTimeStyles.None, out data);
         }
 
         private void MostrarAviso(string mensagem)

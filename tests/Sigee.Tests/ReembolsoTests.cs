@@ -22,6 +22,12 @@ namespace Sigee.Tests
             navegador.Preencher("txtValorDespesa", "1.234,56");
             navegador.Preencher("txtDataCadastro", "13/12/2026");
             await navegador.Clicar("btnSalvar");
+            return CodigoIncluido(navegador);
+        }
+
+        // The code that the success message of a new expense gives.
+        private static int CodigoIncluido(Navegador navegador)
+        {
             return int.Parse(Regex.Match(navegador.Texto("lblAviso"), @"^Despesa (\d+) incluída com sucesso\.$").Groups[1].Value);
         }
 
@@ -36,8 +42,7 @@ namespace Sigee.Tests
             navegador.Preencher("txtDataCadastro", "01/12/2026");
             navegador.Preencher("txtObservacaoDespesa", "Visita ao cliente");
             await navegador.Clicar("btnSalvar");
-            string codigo = Regex.Match(navegador.Texto("lblAviso"), @"^Despesa (\d+) incluída com sucesso\.$").Groups[1].Value;
-            Assert.NotEqual("", codigo);
+            int codigo = CodigoIncluido(navegador);
 
             var aberta = new Navegador(site);
             await aberta.Abrir("Reembolso_Action.aspx?CodReembolso=" + codigo);
